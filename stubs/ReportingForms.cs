@@ -228,7 +228,7 @@ namespace PerpetuumSoft.Reporting.Designer
                 "SendToBack", "AddPage", "DeletePage", "PageProperties", "DocumentProperties", "CheckScript", "About" })
                 Actions.Add(name);
             Actions.Add("NewDocument", () => Document = Document.NewTemplate());
-            Actions.Add("Save", () => templateSource.SaveReport(Document));
+            Actions.Add("Save", () => templateSource?.SaveReport(Document));
             BackColor = Color.White;
         }
 
