@@ -126,17 +126,23 @@ namespace MELDADEX.RV.Tests
         [Fact]
         public void MenuItemsAndToolbarButtonsRunTheirActions()
         {
+            var names = new[] { "NewDocument", "Open", "Save", "CutObjects", "CopyObjects", "PasteObjects", "DeleteObjects", "Undo",
+                "Redo", "SelectMode", "PanMode", "DynamicZoomMode", "ZoomInMode", "ZoomOutMode", "WindowZoomMode", "PageWidth",
+                "WholePage", "ActualSize", "ShowGrid", "SnapToGrid", "ShowObjectBounds", "ShowRulers", "LayoutBands", "ShowAlignForm",
+                "MoveForward", "MoveBack", "BringToFront", "SendToBack", "AddPage", "DeletePage", "PageProperties",
+                "DocumentProperties", "CheckScript" };
             Design(Host.Slot(), designer =>
             {
-                var actions = designer.ReportDesigner.Actions;
-                int cuts = 0;
-                actions["CutObjects"].Executed += (sender, e) => cuts++;
-                Tool(designer, "CutButton").PerformClick();
-                Assert.Equal(1, cuts);
-
                 Item<ToolStripMenuItem>(designer, "NewMenuItem").PerformClick();
                 Assert.Empty(designer.ReportDesigner.Document.Pages[0].Controls);
                 Assert.True(designer.ReportDesigner.Document.IsTemplate);
+
+                var ran = new List<string>();
+                foreach (var name in names)
+                    designer.ReportDesigner.Actions[name].Executed += (sender, e) => ran.Add(name);
+                for (int i = 0; i < names.Length; i++)
+                    Host.Toolbar(designer).Items[i].PerformClick();
+                Assert.Equal(names, ran);
             });
         }
 
