@@ -23,19 +23,11 @@ namespace PerpetuumSoft.Reporting.Export
 
         public ExtraParameters ExtraParameters { get; set; }
 
-        /// <summary>The document, or an error that says there is none.</summary>
-        protected static Document Check(Document document)
+        /// <summary>An error that says there is no document.</summary>
+        protected static void Check(Document document)
         {
             if (document == null)
                 throw new InvalidOperationException("The report has no document to export.");
-            return document;
-        }
-
-        /// <summary>Each control as text: a text object's text, another control's name in brackets.</summary>
-        protected static string TextOf(ReportControl control)
-        {
-            var text = control as TextBox;
-            return text != null ? text.Text : "[" + control.Name + "]";
         }
     }
 }
@@ -71,9 +63,9 @@ namespace PerpetuumSoft.Reporting.Export.Html
                 foreach (var control in document.Pages[i].Controls)
                 {
                     if (control is TextBox)
-                        lines.Add("<p>" + WebUtility.HtmlEncode(TextOf(control)) + "</p>");
+                        lines.Add("<p>" + WebUtility.HtmlEncode(control.ShownText) + "</p>");
                     else if (!TextObjectOnly)
-                        lines.Add("<div class=\"" + control.GetType().Name + "\">" + WebUtility.HtmlEncode(TextOf(control)) + "</div>");
+                        lines.Add("<div class=\"" + control.GetType().Name + "\">" + WebUtility.HtmlEncode(control.ShownText) + "</div>");
                 }
                 lines.Add("</div>");
             }
@@ -122,7 +114,7 @@ namespace PerpetuumSoft.Reporting.Export.Pdf
             foreach (var page in pages)
             {
                 var text = new StringBuilder("BT /F1 12 Tf 50 800 Td 16 TL");
-                foreach (var line in new[] { document.Title }.Concat(page.Controls.Select(TextOf)))
+                foreach (var line in new[] { document.Title }.Concat(page.Controls.Select(c => c.ShownText)))
                     text.Append(" (" + Escape(line) + ") Tj T*");
                 text.Append(" ET");
                 objects.Add("<< /Length " + text.Length + " >>\nstream\n" + text + "\nendstream");

@@ -20,12 +20,17 @@ namespace PerpetuumSoft.Reporting.DOM
         public static Type[] ControlTypes { get; } = { typeof(TextBox), typeof(Picture), typeof(DataBand) };
 
         public string Name { get; set; }
+
+        /// <summary>What a viewer or an export shows of the control: its name in brackets.</summary>
+        internal virtual string ShownText { get { return "[" + Name + "]"; } }
     }
 
     /// <summary>A text object.</summary>
     public class TextBox : ReportControl
     {
         public string Text { get; set; }
+
+        internal override string ShownText { get { return Text; } }
     }
 
     public class Picture : ReportControl

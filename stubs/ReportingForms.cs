@@ -198,7 +198,7 @@ namespace PerpetuumSoft.Reporting.View
                     return "";
                 var lines = new List<string> { document.Title, string.Format("Page {0} of {1}", pageIndex + 1, PageCount) };
                 if (PageCount > 0)
-                    lines.AddRange(document.Pages[pageIndex].Controls.Select(c => c is DOM.TextBox ? ((DOM.TextBox)c).Text : "[" + c.Name + "]"));
+                    lines.AddRange(document.Pages[pageIndex].Controls.Select(c => c.ShownText));
                 return string.Join(Environment.NewLine, lines);
             }
         }
