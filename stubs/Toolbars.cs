@@ -70,6 +70,8 @@ namespace Infragistics.Win.UltraWinToolbars
 
         internal ToolsCollection Owner;
 
+        UltraToolbarsManager Manager { get { return Owner == null ? null : Owner.Manager; } }
+
         public string Key { get; private set; }
 
         /// <summary>What InitializeComponent fills before the tools are added.</summary>
@@ -80,8 +82,7 @@ namespace Infragistics.Win.UltraWinToolbars
         {
             get
             {
-                var manager = Owner == null ? null : Owner.Manager;
-                var root = manager == null ? null : manager.Tools[Key];
+                var root = Manager == null ? null : Manager.Tools[Key];
                 return root == null ? SharedPropsInternal : root.SharedPropsInternal;
             }
         }
@@ -93,9 +94,8 @@ namespace Infragistics.Win.UltraWinToolbars
         {
             var args = new ToolClickEventArgs(this);
             ToolClick?.Invoke(this, args);
-            var manager = Owner == null ? null : Owner.Manager;
-            if (manager != null)
-                manager.OnToolClick(args);
+            if (Manager != null)
+                Manager.OnToolClick(args);
         }
     }
 
