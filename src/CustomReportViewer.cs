@@ -21,8 +21,8 @@ namespace MELDADEX.RV
         private System.ComponentModel.IContainer components;
 
         /// <summary>
-        /// Set only through SetReportSource, never by the Source setter. The e-mail dialog and
-        /// saveas read this field, while the viewer shows Source.
+        /// Set by SetReportSource and by the Source setter, whichever ran last. The e-mail dialog
+        /// and saveas read this field.
         /// </summary>
         private IReportSource _src = default;
 
@@ -611,9 +611,9 @@ namespace MELDADEX.RV
         /// </summary>
         public PerpetuumSoft.Reporting.Components.IReportSource Source
         {
-            // Reads and writes the inner viewer directly and leaves _src untouched.
+            // Writes the inner viewer and _src, so the e-mail dialog mails the report shown.
             get { return perpetuumSoftReportViewer.Source; }
-            set { perpetuumSoftReportViewer.Source = value; }
+            set { perpetuumSoftReportViewer.Source = value; _src = value; }
         }
 		
         /// <summary>
@@ -853,11 +853,10 @@ namespace MELDADEX.RV
                     break;
                 case "emailButton":
                     {
-                        // _src is whatever SetReportSource last stored. It is passed on as it
-                        // stands, even when the Source property points the viewer at another
-                        // report.
+                        // _src is whatever SetReportSource or the Source setter last stored.
                         frmMailExport oFile = new frmMailExport(_src);
                         oFile.ShowDialog();
+                        oFile.Dispose();
                         return;
                     }
                 default:

@@ -138,5 +138,18 @@ namespace MELDADEX.RV.Tests
             }
             Assert.Contains("Subject: Mailed", Host.Mails(outbox).Single());
         }
+
+        [Fact]
+        public void EmailToolMailsTheSourceLastAssignedToSource()
+        {
+            string outbox = Host.Outbox();
+            using (var form = Preview(Host.Slot("Mailed")))
+            {
+                form.GetViewer().Source = Host.Slot("Shown");
+                Host.WhenShown<frmMailExport>(dialog => Host.Find<Button>(dialog, "btnOK").PerformClick());
+                Tool(form, "emailButton").PerformClick();
+            }
+            Assert.Contains("Subject: Shown", Host.Mails(outbox).Single());
+        }
     }
 }
