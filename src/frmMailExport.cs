@@ -104,9 +104,9 @@ namespace MELDADEX.RV
 
                     }
                 }
-                // The range is passed as typed, for example "1,3,5-12", and only the HTML filter
-                // is given it.
+                // The range is passed as typed, for example "1,3,5-12", to both filters.
                 HTMLExportFilter1.PagesRange = txtPagesNumber.Text;
+                PDFExportFilter1.PagesRange = txtPagesNumber.Text;
                 if (chkTextOnly.Checked)
                 {
                     HTMLExportFilter1.TextObjectOnly = true;
@@ -118,8 +118,9 @@ namespace MELDADEX.RV
                     if ((cmbImagesFormat.SelectedIndex == 3))
                     {
                         // The PDF file is named after the document title in the application
-                        // folder, while HTML always goes to export.html there.
-                        fileName = System.AppDomain.CurrentDomain.BaseDirectory + src.Document.Title + ".pdf";
+                        // folder, with the characters a file name cannot hold made "_", while
+                        // HTML always goes to export.html there.
+                        fileName = System.AppDomain.CurrentDomain.BaseDirectory + string.Join("_", src.Document.Title.Split(Path.GetInvalidFileNameChars())) + ".pdf";
 
                         PDFExportFilter1.Export(src.Document, fileName, false);
                     }
@@ -135,7 +136,7 @@ namespace MELDADEX.RV
                 {
                     if ((cmbImagesFormat.SelectedIndex == 3))
                     {
-                        fileName = System.AppDomain.CurrentDomain.BaseDirectory + src.Document.Title + ".pdf";
+                        fileName = System.AppDomain.CurrentDomain.BaseDirectory + string.Join("_", src.Document.Title.Split(Path.GetInvalidFileNameChars())) + ".pdf";
 
                         PDFExportFilter1.Export(src.Document, fileName, false);
                     }

@@ -1,6 +1,6 @@
 // Stand-in for the reporting engine's export filters (PerpetuumSoft.Reporting.Export.*): the HTML
 // filter writes the title and the kept pages' controls, the PDF filter a minimal valid PDF with
-// the title and the text. The other filters and settings are only kept.
+// the title and the kept pages' text. The other filters and settings are only kept.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -22,12 +22,32 @@ namespace PerpetuumSoft.Reporting.Export
         public ExportFilter(IContainer container) { container.Add(this); }
 
         public ExtraParameters ExtraParameters { get; set; }
+        /// <summary>Pages such as "1,3,5-12"; empty keeps all.</summary>
+        public string PagesRange { get; set; }
 
         /// <summary>An error that says there is no document.</summary>
         protected static void Check(Document document)
         {
             if (document == null)
                 throw new InvalidOperationException("The report has no document to export.");
+        }
+
+        /// <summary>The page numbers that PagesRange names, counted from 1.</summary>
+        protected HashSet<int> Pages(int count)
+        {
+            if (string.IsNullOrEmpty(PagesRange))
+                return new HashSet<int>(Enumerable.Range(1, count));
+            var pages = new HashSet<int>();
+            foreach (var part in PagesRange.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                var ends = part.Split('-');
+                if (ends.Length > 2)
+                    throw new FormatException("The page range \"" + part + "\" is not valid.");
+                int first = int.Parse(ends[0]), last = int.Parse(ends[ends.Length - 1]);
+                for (int page = first; page <= last; page++)
+                    pages.Add(page);
+            }
+            return pages;
         }
     }
 }
@@ -45,8 +65,6 @@ namespace PerpetuumSoft.Reporting.Export.Html
 
         public Formatting Formatting { get; set; }
         public ImagesFormat ImagesFormat { get; set; }
-        /// <summary>Pages such as "1,3,5-12"; empty keeps all.</summary>
-        public string PagesRange { get; set; }
         public bool TextObjectOnly { get; set; }
 
         public void Export(Document document, string fileName, bool showDialog)
@@ -72,24 +90,6 @@ namespace PerpetuumSoft.Reporting.Export.Html
             lines.AddRange(new[] { "</body>", "</html>" });
             File.WriteAllText(fileName, string.Join(Formatting == Formatting.Readable ? Environment.NewLine : "", lines));
         }
-
-        /// <summary>The page numbers that PagesRange names, counted from 1.</summary>
-        HashSet<int> Pages(int count)
-        {
-            if (string.IsNullOrEmpty(PagesRange))
-                return new HashSet<int>(Enumerable.Range(1, count));
-            var pages = new HashSet<int>();
-            foreach (var part in PagesRange.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
-            {
-                var ends = part.Split('-');
-                if (ends.Length > 2)
-                    throw new FormatException("The page range \"" + part + "\" is not valid.");
-                int first = int.Parse(ends[0]), last = int.Parse(ends[ends.Length - 1]);
-                for (int page = first; page <= last; page++)
-                    pages.Add(page);
-            }
-            return pages;
-        }
     }
 }
 
@@ -104,11 +104,12 @@ namespace PerpetuumSoft.Reporting.Export.Pdf
         public string UserPassword { get; set; }
         public string ChangePermissionsPassword { get; set; }
 
-        /// <summary>Writes one PDF page a report page, the title over the page's text.</summary>
+        /// <summary>Writes one PDF page a kept report page, the title over the page's text.</summary>
         public void Export(Document document, string fileName, bool showDialog)
         {
             Check(document);
-            var pages = document.Pages.Count == 0 ? new List<Page> { new Page() } : document.Pages;
+            var kept = Pages(document.Pages.Count);
+            var pages = document.Pages.Where((page, i) => kept.Contains(i + 1)).DefaultIfEmpty(new Page());
             var objects = new List<string> { "<< /Type /Catalog /Pages 2 0 R >>", null, "<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica >>" };
             var kids = new List<string>();
             foreach (var page in pages)

@@ -66,6 +66,15 @@ namespace MELDADEX.RV.Tests
         }
 
         [Fact]
+        public void PdfOfPageOneKeepsOnlyThatPage()
+        {
+            string outbox = Host.Outbox();
+            string pdf = File.ReadAllText(Host.Attachment(outbox, Export(3, 0, false, outbox)));
+            Assert.Contains("(North: 120) Tj", pdf);
+            Assert.DoesNotContain("Total: 200", pdf);
+        }
+
+        [Fact]
         public void CompactHtmlIsOneLineAndTextOnlyLeavesOtherControlsOut()
         {
             string outbox = Host.Outbox();
