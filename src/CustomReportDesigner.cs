@@ -349,7 +349,7 @@ namespace MELDADEX.RV
                 }
 
             }
-            catch (Exception) { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
 
         }
 

@@ -149,6 +149,7 @@ namespace MELDADEX.RV
             frmReport FormReport1 = new frmReport(RR1);
             FormReport1.RRRefresh();
             FormReport1.ShowDialog();
+            FormReport1.Dispose();
         }
 
         protected override void Dispose(bool disposing)
