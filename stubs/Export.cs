@@ -32,11 +32,11 @@ namespace PerpetuumSoft.Reporting.Export
                 throw new InvalidOperationException("The report has no document to export.");
         }
 
-        /// <summary>The page numbers that PagesRange names, counted from 1.</summary>
-        protected HashSet<int> Pages(int count)
+        /// <summary>The document's pages that PagesRange names, counted from 1.</summary>
+        protected List<Page> KeptPages(Document document)
         {
             if (string.IsNullOrEmpty(PagesRange))
-                return new HashSet<int>(Enumerable.Range(1, count));
+                return document.Pages;
             var pages = new HashSet<int>();
             foreach (var part in PagesRange.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
             {
@@ -47,7 +47,7 @@ namespace PerpetuumSoft.Reporting.Export
                 for (int page = first; page <= last; page++)
                     pages.Add(page);
             }
-            return pages;
+            return document.Pages.Where((page, i) => pages.Contains(i + 1)).ToList();
         }
     }
 }
@@ -72,13 +72,10 @@ namespace PerpetuumSoft.Reporting.Export.Html
             Check(document);
             var lines = new List<string> { "<html>", "<head><title>" + WebUtility.HtmlEncode(document.Title) + "</title></head>", "<body>",
                 "<h1>" + WebUtility.HtmlEncode(document.Title) + "</h1>" };
-            var kept = Pages(document.Pages.Count);
-            for (int i = 0; i < document.Pages.Count; i++)
+            foreach (var page in KeptPages(document))
             {
-                if (!kept.Contains(i + 1))
-                    continue;
                 lines.Add("<div class=\"page\">");
-                foreach (var control in document.Pages[i].Controls)
+                foreach (var control in page.Controls)
                 {
                     if (control is TextBox)
                         lines.Add("<p>" + WebUtility.HtmlEncode(control.ShownText) + "</p>");
@@ -108,8 +105,7 @@ namespace PerpetuumSoft.Reporting.Export.Pdf
         public void Export(Document document, string fileName, bool showDialog)
         {
             Check(document);
-            var kept = Pages(document.Pages.Count);
-            var pages = document.Pages.Where((page, i) => kept.Contains(i + 1)).DefaultIfEmpty(new Page());
+            var pages = KeptPages(document).DefaultIfEmpty(new Page());
             var objects = new List<string> { "<< /Type /Catalog /Pages 2 0 R >>", null, "<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica >>" };
             var kids = new List<string>();
             foreach (var page in pages)
